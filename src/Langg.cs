@@ -44,9 +44,7 @@ namespace setup
 						n++;
 					}
 				}
-				// A repeated key, or a second Init call, makes Add throw, since Words is never
-				// cleared.
-				if (xnm.Length > 0) Words.Add(xnm.Trim(), xdef.Trim());
+				if (xnm.Length > 0) Words[xnm.Trim()] = xdef.Trim();
 			}
 
 			return true;
