@@ -57,7 +57,7 @@ namespace setup
 			else
 			{
 				MessageBox.Show("setup.cfg key was not found: " + key);
-				Environment.Exit(0);
+				Environment.Exit(1);
 				// Never reached; the compiler still requires a return value on this path.
 				return "~~~";
 			}
