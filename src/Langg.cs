@@ -11,40 +11,40 @@ namespace setup
 
 		public static bool Init(string suffix)
 		{
-			string tmp = File.ReadAllText("setup.cfg");
+			string text = File.ReadAllText("setup.cfg");
 			int n = 0;
-			while (n < tmp.Length)
+			while (n < text.Length)
 			{
-				string xnm = "";
-				string xdef = "";
-				while (n < tmp.Length && (tmp[n] == '\n' || tmp[n] == '\r')) n++;
-				while (n < tmp.Length)
+				string key = "";
+				string value = "";
+				while (n < text.Length && (text[n] == '\n' || text[n] == '\r')) n++;
+				while (n < text.Length)
 				{
-					if (tmp[n] == '|')
+					if (text[n] == '|')
 					{
 						n++;
 						break;
 					}
 					else
 					{
-						xnm += tmp[n];
+						key += text[n];
 						n++;
 					}
 				}
-				while (n < tmp.Length)
+				while (n < text.Length)
 				{
-					if (tmp[n] == '\n' || tmp[n] == '\r')
+					if (text[n] == '\n' || text[n] == '\r')
 					{
 						n++;
 						break;
 					}
 					else
 					{
-						xdef += tmp[n];
+						value += text[n];
 						n++;
 					}
 				}
-				if (xnm.Length > 0) Words[xnm.Trim()] = xdef.Trim();
+				if (key.Length > 0) Words[key.Trim()] = value.Trim();
 			}
 
 			return true;
